@@ -20,6 +20,11 @@ namespace GeneXus.Programs {
          // This is cleared before the status test so that a call with no matching row never leaves
          // the flag from an earlier scan in place.
          RcdFound73 = 0;
+         ScanKeyLoad0173( ) ;
+      }
+
+      protected void ScanKeyLoad0173( )
+      {
          // In the GeneXus runtime, status 101 means the cursor returned no row. In that case every
          // working field keeps the value it had before the call.
          if ( (pr_default.getStatus(39) != 101) )
