@@ -69,6 +69,8 @@ namespace GeneXus.Programs.Tests {
          Assert.Equal("", bc.A28FERECRznSocRecep);
          Assert.True(bc.n28FERECRznSocRecep);
          Assert.Equal(new byte[] {37, 80, 68, 70}, bc.A420FEPDF);
+         Assert.Equal(("qr_7.png", "png"), (bc.A314FEQRImage_Filename, bc.A314FEQRImage_Filetype));
+         Assert.Equal(("cfe_7.pdf", "pdf"), (bc.A420FEPDF_Filename, bc.A420FEPDF_Filetype));
       }
 
       [Fact]
