@@ -19,8 +19,8 @@ namespace GeneXus.Programs.Tests {
             SqliteCommand command = connection.CreateCommand( );
             command.CommandText = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "FacturaElectronica.sql"));
             command.ExecuteNonQuery( );
-            Insert(connection, 7, "Acme SA", 1220.50m);
-            Insert(connection, 8, "Other SRL", 99m);
+            Insert(connection, 7, "Other SRL", 99m);
+            Insert(connection, 8, "Acme SA", 1220.50m);
          }
          bc = new facturaelectronica_bc(new GxContext("Data Source=" + file));
       }
@@ -59,9 +59,9 @@ namespace GeneXus.Programs.Tests {
       [Fact]
       public void KeyedLoadCopiesTheRowWithItsNullFlags( )
       {
-         Load(7);
+         Load(8);
          Assert.Equal(1, bc.RcdFound73);
-         Assert.Equal((1, FechaAlta, 7L), (bc.A1EmpresaId, bc.A2FEFechaAlta, bc.A3FECabId));
+         Assert.Equal((1, FechaAlta, 8L), (bc.A1EmpresaId, bc.A2FEFechaAlta, bc.A3FECabId));
          Assert.Equal("Acme SA", bc.A15FEEMIRznSoc);
          Assert.False(bc.n15FEEMIRznSoc);
          Assert.Equal(new DateTime(2026, 3, 2, 10, 30, 0), bc.A7FEIDDocFchEmis);
@@ -69,14 +69,14 @@ namespace GeneXus.Programs.Tests {
          Assert.Equal("", bc.A28FERECRznSocRecep);
          Assert.True(bc.n28FERECRznSocRecep);
          Assert.Equal(new byte[] {37, 80, 68, 70}, bc.A420FEPDF);
-         Assert.Equal(("qr_7.png", "png"), (bc.A314FEQRImage_Filename, bc.A314FEQRImage_Filetype));
-         Assert.Equal(("cfe_7.pdf", "pdf"), (bc.A420FEPDF_Filename, bc.A420FEPDF_Filetype));
+         Assert.Equal(("qr_8.png", "png"), (bc.A314FEQRImage_Filename, bc.A314FEQRImage_Filetype));
+         Assert.Equal(("cfe_8.pdf", "pdf"), (bc.A420FEPDF_Filename, bc.A420FEPDF_Filetype));
       }
 
       [Fact]
       public void KeyWithNoRowKeepsTheLoadedFields( )
       {
-         Load(7);
+         Load(8);
          Load(9);
          Assert.Equal(0, bc.RcdFound73);
          Assert.Equal("Acme SA", bc.A15FEEMIRznSoc);
@@ -86,11 +86,11 @@ namespace GeneXus.Programs.Tests {
       [Fact]
       public void ScanKeyNextPastTheKeyedRowKeepsTheFields( )
       {
-         Load(7);
+         Load(8);
          typeof(facturaelectronica_bc).GetMethod("ScanKeyNext0173", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bc, null);
          Assert.Equal(0, bc.RcdFound73);
          Assert.Equal("Acme SA", bc.A15FEEMIRznSoc);
-         Assert.Equal(7L, bc.A3FECabId);
+         Assert.Equal(8L, bc.A3FECabId);
       }
    }
 }
